@@ -66,11 +66,26 @@ namespace Foundation {
 		public byte [] ToArray () => (byte []) ((byte []) Runtime.GetNative (Handle)).Clone ();
 	}
 
+	/// <summary>Natively an array of element handles.</summary>
 	[Register ("NSArray", true)]
 	public class NSArray : NSObject {
 		protected internal NSArray (IntPtr handle) : base (handle)
 		{
 		}
+
+		public nuint Count => (nuint) ((IntPtr []) Runtime.GetNative (Handle)).Length;
+
+		public T GetItem<T> (nuint index) where T : NSObject => Runtime.GetNSObject<T> (((IntPtr []) Runtime.GetNative (Handle)) [index]);
+	}
+
+	/// <summary>Natively a boxed int.</summary>
+	[Register ("NSNumber", true)]
+	public class NSNumber : NSObject {
+		protected internal NSNumber (IntPtr handle) : base (handle)
+		{
+		}
+
+		public int Int32Value => (int) Runtime.GetNative (Handle);
 	}
 
 	[Register ("NSString", true)]

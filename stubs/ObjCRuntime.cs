@@ -45,7 +45,12 @@ namespace ObjCRuntime {
 	/// <summary>The root class NSObject of the native side; every native class derives from it.</summary>
 	[Register ("NSObject")]
 	public class NativeObject {
-		public IntPtr Handle { get; internal set; }
+		public NativeObject ()
+		{
+			Handle = Runtime.NewHandle (this);
+		}
+
+		public IntPtr Handle { get; }
 
 		[Export ("init")]
 		public NativeObject Init () => this;
@@ -88,8 +93,6 @@ namespace ObjCRuntime {
 		{
 			var handle = (IntPtr) (last_handle += 0x10);
 			natives [handle] = native;
-			if (native is NativeObject o)
-				o.Handle = handle;
 			return handle;
 		}
 
@@ -101,7 +104,7 @@ namespace ObjCRuntime {
 			managed.Remove (handle);
 		}
 
-		internal static IntPtr Alloc (IntPtr classHandle) => NewHandle (Activator.CreateInstance (((NativeClass) natives [classHandle]).Type));
+		internal static IntPtr Alloc (IntPtr classHandle) => ((NativeObject) Activator.CreateInstance (((NativeClass) natives [classHandle]).Type)).Handle;
 
 		internal static IntPtr NewSuper (IntPtr receiver, IntPtr classHandle) => NewHandle (new SuperTarget (receiver, classHandle));
 
