@@ -138,6 +138,12 @@ namespace ReaderStandIn {
 
 		static Reader R => Reader.Current;
 
+		static bool Done (Action set)
+		{
+			set ();
+			return true;
+		}
+
 		[Export ("sharedInstance")]
 		public static NativeRFIDDevice SharedInstance () => shared ??= new NativeRFIDDevice ();
 
@@ -167,18 +173,10 @@ namespace ReaderStandIn {
 		public bool WriteAscii (byte [] epc, string text) => R.Write (0, epc, 3, 0, Encoding.ASCII.GetBytes (text));
 
 		[Export ("setAnticollision:Counter:")]
-		public bool SetAnticollision (int mode, int counter)
-		{
-			R.Anticollision = new [] { mode, counter };
-			return true;
-		}
+		public bool SetAnticollision (int mode, int counter) => Done (() => R.Anticollision = new [] { mode, counter });
 
 		[Export ("setChannel:channelOffset:")]
-		public bool SetChannel (int channel, int offset)
-		{
-			(R.Channel, R.ChannelOffset) = (channel, offset);
-			return true;
-		}
+		public bool SetChannel (int channel, int offset) => Done (() => (R.Channel, R.ChannelOffset) = (channel, offset));
 
 		[Export ("setFhLbtParameter:idleTime:carrierSenseTime:targetRFPowerLevel:frequencyHopping:listenBeforeTalk:continuousWave:")]
 		public bool SetFhLbt (int readTime, int idleTime, int carrierSenseTime, int targetRFPowerLevel, int frequencyHopping, int listenBeforeTalk, int continuousWave)
@@ -189,107 +187,47 @@ namespace ReaderStandIn {
 		}
 
 		[Export ("setFrequencyHoppingMode:")]
-		public bool SetFrequencyHoppingMode (int mode)
-		{
-			R.FrequencyHoppingMode = mode;
-			return true;
-		}
+		public bool SetFrequencyHoppingMode (int mode) => Done (() => R.FrequencyHoppingMode = mode);
 
 		[Export ("setFrequencyHoppingTableSize:channels:")]
-		public bool SetFrequencyHoppingTable (int size, byte [] channels)
-		{
-			if (size <= 0 || size > channels.Length)
-				return false;
-			R.HoppingTable = channels [..size];
-			return true;
-		}
+		public bool SetFrequencyHoppingTable (int size, byte [] channels) => size > 0 && size <= channels.Length && Done (() => R.HoppingTable = channels [..size]);
 
 		[Export ("setHoppingOnOff:")]
-		public bool SetHopping (bool on)
-		{
-			R.FrequencyHopping = on ? 1 : 0;
-			return true;
-		}
+		public bool SetHopping (bool on) => Done (() => R.FrequencyHopping = on ? 1 : 0);
 
 		[Export ("setModulationBLF:rxMod:dr:")]
-		public bool SetModulation (int blf, int rxMod, int dr)
-		{
-			R.Modulation = new [] { blf, rxMod, dr };
-			return true;
-		}
+		public bool SetModulation (int blf, int rxMod, int dr) => Done (() => R.Modulation = new [] { blf, rxMod, dr });
 
 		[Export ("setOutputPowerLevel:")]
 		public bool SetOutputPowerLevel (int level) => R.SetPower (level);
 
 		[Export ("setQueryParam:m:trext:selection:session:target:qValue:")]
-		public bool SetQueryParam (int divideRatio, int m, int trext, int selection, int session, int target, int qValue)
-		{
-			if (!Reader.IsSession (session))
-				return false;
-			R.Query = new [] { divideRatio, m, trext, selection, session, target, qValue };
-			return true;
-		}
+		public bool SetQueryParam (int divideRatio, int m, int trext, int selection, int session, int target, int qValue) => Reader.IsSession (session) && Done (() => R.Query = new [] { divideRatio, m, trext, selection, session, target, qValue });
 
 		[Export ("setRSSIThreshold:")]
-		public bool SetRssiThreshold (int threshold)
-		{
-			R.RssiThreshold = threshold;
-			return true;
-		}
+		public bool SetRssiThreshold (int threshold) => Done (() => R.RssiThreshold = threshold);
 
 		[Export ("setReadTime:idleTime:")]
-		public bool SetReadTime (int readTime, int idleTime)
-		{
-			(R.OnTime, R.OffTime) = (readTime, idleTime);
-			return true;
-		}
+		public bool SetReadTime (int readTime, int idleTime) => Done (() => (R.OnTime, R.OffTime) = (readTime, idleTime));
 
 		[Export ("setReaderProgMode:")]
-		public bool SetReaderProgMode (int mode)
-		{
-			R.ProgMode = mode;
-			return true;
-		}
+		public bool SetReaderProgMode (int mode) => Done (() => R.ProgMode = mode);
 
 		[Export ("setRfCw:")]
-		public bool SetRfCw (bool on)
-		{
-			R.ContinuousWave = on ? 1 : 0;
-			return true;
-		}
+		public bool SetRfCw (bool on) => Done (() => R.ContinuousWave = on ? 1 : 0);
 
 		/// <summary>The selected run of length bits must lie in the mask.</summary>
 		[Export ("setSelectParameter:action:memoryBank:pointer:length:truncate:mask:")]
-		public bool SetSelectParameter (int target, int action, int bank, int pointer, int length, int truncate, byte [] mask)
-		{
-			if (length < 0 || length > mask.Length * 8)
-				return false;
-			(R.Select, R.SelectMask) = (new [] { target, action, bank, pointer, length, truncate }, mask);
-			return true;
-		}
+		public bool SetSelectParameter (int target, int action, int bank, int pointer, int length, int truncate, byte [] mask) => length >= 0 && length <= mask.Length * 8 && Done (() => (R.Select, R.SelectMask) = (new [] { target, action, bank, pointer, length, truncate }, mask));
 
 		[Export ("setSession:")]
-		public bool SetSession (int session)
-		{
-			if (!Reader.IsSession (session))
-				return false;
-			R.Query [4] = session;
-			return true;
-		}
+		public bool SetSession (int session) => Reader.IsSession (session) && Done (() => R.Query [4] = session);
 
 		[Export ("setSmartHoppingOnOff:")]
-		public bool SetSmartHopping (bool on)
-		{
-			R.SmartHopping = on;
-			return true;
-		}
+		public bool SetSmartHopping (bool on) => Done (() => R.SmartHopping = on);
 
 		[Export ("setStopTagNum:maxTime:repeatCycle:")]
-		public bool SetStopTagNum (int maxTags, int maxTime, int repeatCycle)
-		{
-			(R.ScanTime, R.Cycle) = (maxTime, repeatCycle);
-			return true;
-		}
+		public bool SetStopTagNum (int maxTags, int maxTime, int repeatCycle) => Done (() => (R.ScanTime, R.Cycle) = (maxTime, repeatCycle));
 
 		/// <summary>Answers 1 (YES) with the mode set.</summary>
 		[Export ("setTriggerMode:")]
