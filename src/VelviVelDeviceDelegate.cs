@@ -3,6 +3,13 @@ using Foundation;
 
 namespace TelreTec
 {
+	// @protocol VelviVelBLEDelegate <NSObject>
+	[Protocol, Model]
+	[BaseType (typeof(NSObject))]
+	interface VelviVelBLEDelegate
+	{
+	}
+
 	// @protocol VelviVelDeviceDelegate <VelviVelBLEDelegate>
 	[Protocol, Model]
 	[BaseType (typeof(VelviVelBLEDelegate))]

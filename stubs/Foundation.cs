@@ -2,6 +2,7 @@
 // managed NSObject over a handle of the stand-in Objective-C runtime (ObjCRuntime.cs), the
 // Foundation types that the binding passes, and the registrar's attributes.
 using System;
+using CoreFoundation;
 using ObjCRuntime;
 
 namespace Foundation {
@@ -55,6 +56,7 @@ namespace Foundation {
 		}
 	}
 
+	/// <summary>Natively the bytes.</summary>
 	[Register ("NSData", true)]
 	public class NSData : NSObject {
 		protected internal NSData (IntPtr handle) : base (handle)
@@ -88,11 +90,14 @@ namespace Foundation {
 		public int Int32Value => (int) Runtime.GetNative (Handle);
 	}
 
+	/// <summary>Natively a string.</summary>
 	[Register ("NSString", true)]
 	public class NSString : NSObject {
 		protected internal NSString (IntPtr handle) : base (handle)
 		{
 		}
+
+		public override string ToString () => CFString.FromHandle (Handle);
 	}
 
 	public enum ArgumentSemantic {

@@ -116,10 +116,21 @@ namespace ObjCRuntime {
 		{
 			if (handle == IntPtr.Zero)
 				return null;
-			if (!managed.TryGetValue (handle, out var obj))
-				obj = (NSObject) Activator.CreateInstance (type, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object [] { handle }, null);
-			return obj;
+			if (managed.TryGetValue (handle, out var obj))
+				return obj;
+			if (WrapperOf (natives [handle]) is Type wrapper && type.IsAssignableFrom (wrapper))
+				type = wrapper;
+			return (NSObject) Activator.CreateInstance (type, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object [] { handle }, null);
 		}
+
+		/// <summary>The Foundation class of a native value, as its native class would tell.</summary>
+		static Type WrapperOf (object native) => native switch {
+			string => typeof (NSString),
+			byte [] => typeof (NSData),
+			IntPtr [] => typeof (NSArray),
+			int => typeof (NSNumber),
+			_ => null,
+		};
 
 		/// <summary>objc_msgSend: an app's own class answers with its [Export]ed member, else the native class does.</summary>
 		public static T SendMessage<T> (IntPtr receiver, IntPtr selector, params object [] args)

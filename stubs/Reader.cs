@@ -1,9 +1,10 @@
 // Stand-in for the vendor's native RFID reader SDK and the reader behind it (a device): a plain
-// reader with no radio. Its native classes VelviVelDevice, VelviVelRFIDDevice and VelviVelInfo are
-// registered with the stand-in Objective-C runtime under those names. One reader state (the tags
-// in its field and its settings) stands behind every instance. A command answers NO when its input
-// does not fit the reader, and YES with its effect otherwise; replies that a real reader sends to
-// its delegate later are not simulated.
+// reader with no radio. Its native classes VelviVelDevice, VelviVelRFIDDevice and VelviVelInfo, and
+// the SDK's configuration, key and logger classes, are registered with the stand-in Objective-C
+// runtime under their names. One reader state (the tags in its field and its settings) stands
+// behind every instance. A command answers NO when its input does not fit the reader, and YES
+// with its effect otherwise; replies that a real reader sends to its delegate later are not
+// simulated.
 using System;
 using System.Buffers.Binary;
 using System.Collections.Generic;
@@ -45,6 +46,7 @@ namespace ReaderStandIn {
 		internal const float PowerMin = 5, PowerMax = 30;
 		internal static readonly int [] SupportTypes = { 1, 3 };
 		internal const int RegistryItems = 16;
+		internal const string InterfaceName = "stand-in";
 
 		internal float Power = PowerMax;
 		internal bool Scanning, ReadRssi, SmartHopping, TriggerModeDefault = true;
@@ -292,7 +294,7 @@ namespace ReaderStandIn {
 		[Export ("deviceID")] public string DeviceID () => "stand-in";
 		[Export ("deviceManufacturer")] public string DeviceManufacturer () => "TelreTec stand-in";
 		[Export ("deviceModelNumber")] public string DeviceModelNumber () => "stand-in";
-		[Export ("deviceProtocol")] public string DeviceProtocol () => "stand-in";
+		[Export ("deviceProtocol")] public string DeviceProtocol () => Reader.InterfaceName;
 		[Export ("deviceSerialNumber")] public string DeviceSerialNumber () => "stand-in";
 		[Export ("rfidModuleVersion")] public string RfidModuleVersion () => "stand-in";
 
@@ -327,5 +329,38 @@ namespace ReaderStandIn {
 		[Export ("rfidListenBeforeTalk")] public int RfidListenBeforeTalk () => R.ListenBeforeTalk;
 		[Export ("rfidContinuousWave")] public int RfidContinuousWave () => R.ContinuousWave;
 		[Export ("nRFIDchannel")] public int NRFIDchannel () => R.Channel;
+	}
+
+	[Register ("VelviVelRFIDDeviceConfiguration")]
+	public class NativeRFIDDeviceConfiguration : NativeObject {
+	}
+
+	[Register ("VelviVelHardwareConfigurationKeys")]
+	public class NativeHardwareConfigurationKeys : NativeObject {
+		[Export ("kTestX")] public static string KTestX () => "kTestX";
+	}
+
+	[Register ("VelviVelRFIDDeviceConfigurationKeys")]
+	public class NativeRFIDDeviceConfigurationKeys : NativeObject {
+		[Export ("kInterfaceName")] public static string KInterfaceName () => "kInterfaceName";
+	}
+
+	[Register ("VelviVelConfiguration")]
+	public class NativeConfiguration : NativeObject {
+		/// <summary>The reader's own value for each key (it has no test mode X), nil for any other key.</summary>
+		[Export ("getValueForKey:")]
+		public object GetValueForKey (string key) =>
+			key == NativeRFIDDeviceConfigurationKeys.KInterfaceName () ? Reader.InterfaceName :
+			key == NativeHardwareConfigurationKeys.KTestX () ? Runtime.NewHandle (0) : null;
+	}
+
+	[Register ("VelviVelDLogger")]
+	public class NativeDLogger : NativeObject {
+		[Export ("writeLine:onBehalfOf:")]
+		public bool WriteLine (string line, NSObject sender)
+		{
+			Console.Error.WriteLine ($"{sender.GetType ().Name}: {line}");
+			return true;
+		}
 	}
 }

@@ -78,4 +78,34 @@ namespace TelreTec.Tests {
 			Assert.Empty (listener.Calls);
 		}
 	}
+
+	public class DeviceDelegateTests {
+		class App : NSObject, IVelviVelDeviceDelegate {
+			public readonly List<object> Events = new List<object> ();
+
+			public void Plugged (bool plug) => Events.Add (plug);
+
+			public void ReaderConnected (int status) => Events.Add (status);
+
+			[Export ("checkTriggerStatus:")]
+			public void CheckTriggerStatus (string status) => Events.Add (status);
+
+			[Export ("responsePowerOnOff:HWModeChange:")]
+			public void ResponsePowerOnOff (bool isOn, bool isHWModeChange) => Events.Add ((isOn, isHWModeChange));
+
+			[Export ("receivedScanData:dataType:")]
+			public void ReceivedScanData (NSData data, int type) => Events.Add ((data.ToArray () [0], type));
+		}
+
+		[Fact]
+		public void AppReceivesTheOptionalEvents ()
+		{
+			var app = new App ();
+			app.CheckTriggerStatus ("pressed");
+			app.ResponsePowerOnOff (true, false);
+			app.ReceivedScanData (NSData.FromArray (new byte [] { 0x42 }), 2);
+			Assert.Equal (new object [] { "pressed", (true, false), ((byte) 0x42, 2) }, app.Events);
+			Assert.Throws<ObjCException> (() => app.PushedTriggerButton ());
+		}
+	}
 }
