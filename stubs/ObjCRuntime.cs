@@ -200,9 +200,7 @@ namespace ObjCRuntime {
 			var result = method.Invoke (self, BindingFlags.DoNotWrapExceptions, null, values, null);
 			if (result is NativeObject native)
 				result = native.Handle;
-			else if (result is NSObject obj)
-				result = obj.Handle;
-			else if (result is string || result is byte [] || result is IntPtr [])
+			else if (result is string || result is IntPtr [])
 				result = NewHandle (result);
 			return result == null ? default (T) : (T) result;
 		}
