@@ -80,21 +80,16 @@ namespace ReaderStandIn {
 			return true;
 		}
 
-		internal bool Lock (int password, byte [] epc)
+		/// <summary>Makes a change that has been found to fit, and answers YES.</summary>
+		internal static bool Done (Action change)
 		{
-			if (Find (epc, password) is not Tag tag)
-				return false;
-			tag.Locked = true;
+			change ();
 			return true;
 		}
 
-		internal bool Kill (int password, byte [] epc)
-		{
-			if (Find (epc, password) is not Tag tag)
-				return false;
-			tag.Killed = true;
-			return true;
-		}
+		internal bool Lock (int password, byte [] epc) => Find (epc, password) is Tag tag && Done (() => tag.Locked = true);
+
+		internal bool Kill (int password, byte [] epc) => Find (epc, password) is Tag tag && Done (() => tag.Killed = true);
 
 		/// <summary>The command is size bits long and must fit in the data given.</summary>
 		internal bool Transport (int password, byte [] epc, int size, byte [] command) =>
@@ -111,21 +106,9 @@ namespace ReaderStandIn {
 			return true;
 		}
 
-		internal bool Stop ()
-		{
-			if (!Scanning)
-				return false;
-			Scanning = false;
-			return true;
-		}
+		internal bool Stop () => Scanning && Done (() => Scanning = false);
 
-		internal bool SetPower (int level)
-		{
-			if (level < PowerMin || level > PowerMax)
-				return false;
-			Power = level;
-			return true;
-		}
+		internal bool SetPower (int level) => level >= PowerMin && level <= PowerMax && Done (() => Power = level);
 
 		internal static bool IsSession (int session) => session >= 0 && session <= 3;
 	}
@@ -139,12 +122,6 @@ namespace ReaderStandIn {
 		static NativeRFIDDevice shared;
 
 		static Reader R => Reader.Current;
-
-		static bool Done (Action set)
-		{
-			set ();
-			return true;
-		}
 
 		[Export ("sharedInstance")]
 		public static NativeRFIDDevice SharedInstance () => shared ??= new NativeRFIDDevice ();
@@ -175,10 +152,10 @@ namespace ReaderStandIn {
 		public bool WriteAscii (byte [] epc, string text) => R.Write (0, epc, 3, 0, Encoding.ASCII.GetBytes (text));
 
 		[Export ("setAnticollision:Counter:")]
-		public bool SetAnticollision (int mode, int counter) => Done (() => R.Anticollision = new [] { mode, counter });
+		public bool SetAnticollision (int mode, int counter) => Reader.Done (() => R.Anticollision = new [] { mode, counter });
 
 		[Export ("setChannel:channelOffset:")]
-		public bool SetChannel (int channel, int offset) => Done (() => (R.Channel, R.ChannelOffset) = (channel, offset));
+		public bool SetChannel (int channel, int offset) => Reader.Done (() => (R.Channel, R.ChannelOffset) = (channel, offset));
 
 		[Export ("setFhLbtParameter:idleTime:carrierSenseTime:targetRFPowerLevel:frequencyHopping:listenBeforeTalk:continuousWave:")]
 		public bool SetFhLbt (int readTime, int idleTime, int carrierSenseTime, int targetRFPowerLevel, int frequencyHopping, int listenBeforeTalk, int continuousWave)
@@ -189,47 +166,47 @@ namespace ReaderStandIn {
 		}
 
 		[Export ("setFrequencyHoppingMode:")]
-		public bool SetFrequencyHoppingMode (int mode) => Done (() => R.FrequencyHoppingMode = mode);
+		public bool SetFrequencyHoppingMode (int mode) => Reader.Done (() => R.FrequencyHoppingMode = mode);
 
 		[Export ("setFrequencyHoppingTableSize:channels:")]
-		public bool SetFrequencyHoppingTable (int size, byte [] channels) => size > 0 && size <= channels.Length && Done (() => R.HoppingTable = channels [..size]);
+		public bool SetFrequencyHoppingTable (int size, byte [] channels) => size > 0 && size <= channels.Length && Reader.Done (() => R.HoppingTable = channels [..size]);
 
 		[Export ("setHoppingOnOff:")]
-		public bool SetHopping (bool on) => Done (() => R.FrequencyHopping = on ? 1 : 0);
+		public bool SetHopping (bool on) => Reader.Done (() => R.FrequencyHopping = on ? 1 : 0);
 
 		[Export ("setModulationBLF:rxMod:dr:")]
-		public bool SetModulation (int blf, int rxMod, int dr) => Done (() => R.Modulation = new [] { blf, rxMod, dr });
+		public bool SetModulation (int blf, int rxMod, int dr) => Reader.Done (() => R.Modulation = new [] { blf, rxMod, dr });
 
 		[Export ("setOutputPowerLevel:")]
 		public bool SetOutputPowerLevel (int level) => R.SetPower (level);
 
 		[Export ("setQueryParam:m:trext:selection:session:target:qValue:")]
-		public bool SetQueryParam (int divideRatio, int m, int trext, int selection, int session, int target, int qValue) => Reader.IsSession (session) && Done (() => R.Query = new [] { divideRatio, m, trext, selection, session, target, qValue });
+		public bool SetQueryParam (int divideRatio, int m, int trext, int selection, int session, int target, int qValue) => Reader.IsSession (session) && Reader.Done (() => R.Query = new [] { divideRatio, m, trext, selection, session, target, qValue });
 
 		[Export ("setRSSIThreshold:")]
-		public bool SetRssiThreshold (int threshold) => Done (() => R.RssiThreshold = threshold);
+		public bool SetRssiThreshold (int threshold) => Reader.Done (() => R.RssiThreshold = threshold);
 
 		[Export ("setReadTime:idleTime:")]
-		public bool SetReadTime (int readTime, int idleTime) => Done (() => (R.OnTime, R.OffTime) = (readTime, idleTime));
+		public bool SetReadTime (int readTime, int idleTime) => Reader.Done (() => (R.OnTime, R.OffTime) = (readTime, idleTime));
 
 		[Export ("setReaderProgMode:")]
-		public bool SetReaderProgMode (int mode) => Done (() => R.ProgMode = mode);
+		public bool SetReaderProgMode (int mode) => Reader.Done (() => R.ProgMode = mode);
 
 		[Export ("setRfCw:")]
-		public bool SetRfCw (bool on) => Done (() => R.ContinuousWave = on ? 1 : 0);
+		public bool SetRfCw (bool on) => Reader.Done (() => R.ContinuousWave = on ? 1 : 0);
 
 		/// <summary>The selected run of length bits must lie in the mask.</summary>
 		[Export ("setSelectParameter:action:memoryBank:pointer:length:truncate:mask:")]
-		public bool SetSelectParameter (int target, int action, int bank, int pointer, int length, int truncate, byte [] mask) => length >= 0 && length <= mask.Length * 8 && Done (() => (R.Select, R.SelectMask) = (new [] { target, action, bank, pointer, length, truncate }, mask));
+		public bool SetSelectParameter (int target, int action, int bank, int pointer, int length, int truncate, byte [] mask) => length >= 0 && length <= mask.Length * 8 && Reader.Done (() => (R.Select, R.SelectMask) = (new [] { target, action, bank, pointer, length, truncate }, mask));
 
 		[Export ("setSession:")]
-		public bool SetSession (int session) => Reader.IsSession (session) && Done (() => R.Query [4] = session);
+		public bool SetSession (int session) => Reader.IsSession (session) && Reader.Done (() => R.Query [4] = session);
 
 		[Export ("setSmartHoppingOnOff:")]
-		public bool SetSmartHopping (bool on) => Done (() => R.SmartHopping = on);
+		public bool SetSmartHopping (bool on) => Reader.Done (() => R.SmartHopping = on);
 
 		[Export ("setStopTagNum:maxTime:repeatCycle:")]
-		public bool SetStopTagNum (int maxTags, int maxTime, int repeatCycle) => Done (() => (R.ScanTime, R.Cycle) = (maxTime, repeatCycle));
+		public bool SetStopTagNum (int maxTags, int maxTime, int repeatCycle) => Reader.Done (() => (R.ScanTime, R.Cycle) = (maxTime, repeatCycle));
 
 		/// <summary>Answers 1 (YES) with the mode set.</summary>
 		[Export ("setTriggerMode:")]
