@@ -4,8 +4,10 @@
 // [Export]ed methods are the native implementations of those selectors (static ones are class
 // methods). Arguments and results cross as handles (objects, strings, data) or as plain values.
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Reflection;
+using System.Threading;
 using Foundation;
 
 namespace ObjCRuntime {
@@ -63,9 +65,7 @@ namespace ObjCRuntime {
 	public static class Selector {
 		public static IntPtr GetHandle (string name)
 		{
-			if (!Runtime.selectors.TryGetValue (name, out var handle))
-				Runtime.selectors [name] = handle = Runtime.NewHandle (new SelectorName (name));
-			return handle;
+			return Runtime.selectors.GetOrAdd (name, n => Runtime.NewHandle (new SelectorName (n)));
 		}
 	}
 
@@ -77,10 +77,10 @@ namespace ObjCRuntime {
 
 	public static class Runtime {
 		static long last_handle = 0x1000;
-		static readonly Dictionary<IntPtr, object> natives = new Dictionary<IntPtr, object> ();
-		static readonly Dictionary<IntPtr, NSObject> managed = new Dictionary<IntPtr, NSObject> ();
+		static readonly ConcurrentDictionary<IntPtr, object> natives = new ConcurrentDictionary<IntPtr, object> ();
+		static readonly ConcurrentDictionary<IntPtr, NSObject> managed = new ConcurrentDictionary<IntPtr, NSObject> ();
 		internal static readonly Dictionary<string, IntPtr> classes = new Dictionary<string, IntPtr> ();
-		internal static readonly Dictionary<string, IntPtr> selectors = new Dictionary<string, IntPtr> ();
+		internal static readonly ConcurrentDictionary<string, IntPtr> selectors = new ConcurrentDictionary<string, IntPtr> ();
 
 		static Runtime ()
 		{
@@ -91,7 +91,7 @@ namespace ObjCRuntime {
 
 		internal static IntPtr NewHandle (object native)
 		{
-			var handle = (IntPtr) (last_handle += 0x10);
+			var handle = (IntPtr) Interlocked.Add (ref last_handle, 0x10);
 			natives [handle] = native;
 			return handle;
 		}
@@ -100,8 +100,8 @@ namespace ObjCRuntime {
 
 		internal static void Release (IntPtr handle)
 		{
-			natives.Remove (handle);
-			managed.Remove (handle);
+			natives.TryRemove (handle, out _);
+			managed.TryRemove (handle, out _);
 		}
 
 		internal static IntPtr Alloc (IntPtr classHandle) => ((NativeObject) Activator.CreateInstance (((NativeClass) natives [classHandle]).Type)).Handle;

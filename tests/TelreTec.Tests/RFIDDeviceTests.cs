@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Text;
+using System.Threading.Tasks;
 using Foundation;
 using ReaderStandIn;
 using TelreTec;
@@ -105,6 +106,15 @@ namespace TelreTec.Tests {
 			Assert.True (Device.WriteTagMemoryWithEPC (NSData.FromArray (open.Epc), "Hi!"));
 			Assert.Equal ("Hi!", Encoding.ASCII.GetString (open.Banks [3], 0, 3));
 			Assert.False (Device.WriteTagMemoryWithEPC (Epc, "Hi!"));
+		}
+
+		[Fact]
+		public void WritesFromManyThreadsEachReachTheirTag ()
+		{
+			var tags = Enumerable.Range (0, 100).Select (i => new Tag (BitConverter.GetBytes (i), Password)).ToArray ();
+			Reader.Current.Field.AddRange (tags);
+			Parallel.For (0, 100 * tags.Length, n => Assert.True (Device.WriteTagMemoryWithAccessPassword (Password, NSData.FromArray (tags [n % 100].Epc), 3, 0, NSData.FromArray (BitConverter.GetBytes (n % 100)))));
+			Assert.All (tags, (tag, i) => Assert.Equal (BitConverter.GetBytes (i), tag.Banks [3] [..4]));
 		}
 	}
 
