@@ -97,16 +97,22 @@ namespace ReaderStandIn {
 
 		internal bool Start (bool readRssi, int maxTime, int repeatCycle)
 		{
-			if (Scanning)
-				return false;
-			Scanning = true;
+			lock (this) {
+				if (Scanning)
+					return false;
+				Scanning = true;
+			}
 			ReadRssi = readRssi;
 			ScanTime = maxTime;
 			Cycle = repeatCycle;
 			return true;
 		}
 
-		internal bool Stop () => Scanning && Done (() => Scanning = false);
+		internal bool Stop ()
+		{
+			lock (this)
+				return Scanning && Done (() => Scanning = false);
+		}
 
 		internal bool SetPower (int level) => level >= PowerMin && level <= PowerMax && Done (() => Power = level);
 
