@@ -108,7 +108,7 @@ namespace ObjCRuntime {
 
 		internal static IntPtr NewSuper (IntPtr receiver, IntPtr classHandle) => NewHandle (new SuperTarget (receiver, classHandle));
 
-		internal static void Register (NSObject obj) => managed [obj.Handle] = obj;
+		internal static void Register (NSObject obj) => managed.TryAdd (obj.Handle, obj);
 
 		public static T GetNSObject<T> (IntPtr handle) where T : NSObject => (T) GetNSObject (handle, typeof (T));
 
@@ -120,7 +120,8 @@ namespace ObjCRuntime {
 				return obj;
 			if (WrapperOf (natives [handle]) is Type wrapper && type.IsAssignableFrom (wrapper))
 				type = wrapper;
-			return (NSObject) Activator.CreateInstance (type, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object [] { handle }, null);
+			Activator.CreateInstance (type, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object [] { handle }, null);
+			return managed [handle];
 		}
 
 		/// <summary>The Foundation class of a native value, as its native class would tell.</summary>

@@ -125,12 +125,12 @@ namespace ReaderStandIn {
 
 	[Register ("VelviVelRFIDDevice")]
 	public class NativeRFIDDevice : NativeDevice {
-		static NativeRFIDDevice shared;
+		static readonly NativeRFIDDevice shared = new NativeRFIDDevice ();
 
 		static Reader R => Reader.Current;
 
 		[Export ("sharedInstance")]
-		public static NativeRFIDDevice SharedInstance () => shared ??= new NativeRFIDDevice ();
+		public static NativeRFIDDevice SharedInstance () => shared;
 
 		[Export ("blockEraseTagMemoryWithAccessPassword:epc:memoryBank:startAddress:dataLength:")]
 		public bool BlockErase (int password, byte [] epc, int bank, int address, int length) => R.Erase (password, epc, bank, address, length);
@@ -260,12 +260,12 @@ namespace ReaderStandIn {
 
 	[Register ("VelviVelInfo")]
 	public class NativeInfo : NativeObject {
-		static NativeInfo shared;
+		static readonly NativeInfo shared = new NativeInfo ();
 
 		static Reader R => Reader.Current;
 
 		[Export ("sharedInstance")]
-		public static NativeInfo SharedInstance () => shared ??= new NativeInfo ();
+		public static NativeInfo SharedInstance () => shared;
 
 		[Export ("isSupportType:")] public bool IsSupportType (int type) => Reader.SupportTypes.Contains (type);
 		[Export ("count")] public int Count () => Reader.SupportTypes.Length;
