@@ -113,7 +113,7 @@ namespace TelreTec.Tests {
 		{
 			var tags = Enumerable.Range (0, 100).Select (i => new Tag (BitConverter.GetBytes (i), Password)).ToArray ();
 			Reader.Current.Field.AddRange (tags);
-			Parallel.For (0, 100 * tags.Length, n => Assert.True (Device.WriteTagMemoryWithAccessPassword (Password, NSData.FromArray (tags [n % 100].Epc), 3, 0, NSData.FromArray (BitConverter.GetBytes (n % 100)))));
+			Parallel.For (0, 100 * tags.Length, n => Assert.True (Device.WriteTagMemoryWithAccessPassword (Password, NSData.FromArray (tags [n % tags.Length].Epc), 3, 0, NSData.FromArray (BitConverter.GetBytes (n % tags.Length)))));
 			Assert.All (tags, (tag, i) => Assert.Equal (BitConverter.GetBytes (i), tag.Banks [3] [..4]));
 		}
 	}
